@@ -6,11 +6,11 @@ using System.Windows.Forms;
 namespace ePresentation {
 	public class Form1 : System.Windows.Forms.Form {
 
-		public Acer.Empowering.Windows.Forms.Label label_Prof;
-		public Acer.Empowering.Windows.Forms.Label label_Quiet;
-		public Acer.Empowering.Windows.Forms.Label label_Mode;
-		public Acer.Empowering.Windows.Forms.Label label_ProfMode;
-		public Acer.Empowering.Windows.Forms.Label label_QuietMode;
+		public Alririo.Empowering.Windows.Forms.Label label_Prof;
+		public Alririo.Empowering.Windows.Forms.Label label_Quiet;
+		public Alririo.Empowering.Windows.Forms.Label label_Mode;
+		public Alririo.Empowering.Windows.Forms.Label label_ProfMode;
+		public Alririo.Empowering.Windows.Forms.Label label_QuietMode;
 
 		private System.ComponentModel.Container components = null;
 		public Form1() {
@@ -32,11 +32,11 @@ namespace ePresentation {
 		/// </summary>
 		private void InitializeComponent() {
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(Form1));
-			label_Prof = new Acer.Empowering.Windows.Forms.Label();
-			label_Quiet = new Acer.Empowering.Windows.Forms.Label();
-			label_Mode = new Acer.Empowering.Windows.Forms.Label();
-			label_ProfMode = new Acer.Empowering.Windows.Forms.Label();
-			label_QuietMode = new Acer.Empowering.Windows.Forms.Label();
+			label_Prof = new Alririo.Empowering.Windows.Forms.Label();
+			label_Quiet = new Alririo.Empowering.Windows.Forms.Label();
+			label_Mode = new Alririo.Empowering.Windows.Forms.Label();
+			label_ProfMode = new Alririo.Empowering.Windows.Forms.Label();
+			label_QuietMode = new Alririo.Empowering.Windows.Forms.Label();
 			SuspendLayout();
 			// 
 			// label_Prof
