@@ -4,6 +4,8 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
+// ePresentationCTL imports this namespace and calls nothing in it; another assembly sees a namespace
+// only when it holds a type.
 namespace Alririo.Empowering.Framework {
 	internal static class Placeholder {
 	}
@@ -33,6 +35,11 @@ namespace Alririo.Empowering.Windows.Forms {
 		public Image DisabledImage { get; set; }
 		public bool Strechable { get; set; }
 		public bool TextVisiable { get; set; }
+
+		public ImageButton() {
+			// Mono clips a double-buffered button's painting by its location in the parent, hiding the image.
+			SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.DoubleBuffer, false);
+		}
 
 		protected override void OnMouseEnter(EventArgs e) {
 			hovered = true;
