@@ -105,8 +105,7 @@ namespace ePresentation
 				this.ChangeToAspireUI ();
 			} 
 			BaseFolder = GetBaseFolder();
-			// The fallback applies only when GetRegString returns an empty string, which happens
-			// when reading the key throws.
+			// GetRegString returns an empty string when the key or the value is absent or cannot be read.
 			if ( "" == BaseFolder )
 			{
 				BaseFolder = "C:\\Alririo\\Empowering Technology";
@@ -126,8 +125,10 @@ namespace ePresentation
 
             try
             {
-				RegistryKey  regKey = topKey.OpenSubKey(@"SOFTWARE\Alririo\Empowering Technology 2.5\Framework", false);                
-                appChange = (int) (regKey.GetValue("AppearanceChange"));
+				using (RegistryKey  regKey = topKey.OpenSubKey(@"SOFTWARE\Alririo\Empowering Technology 2.5\Framework", false))
+				{
+					appChange = (int) (regKey.GetValue("AppearanceChange"));
+				}
             }
             catch (Exception)
             {
@@ -446,6 +447,7 @@ namespace ePresentation
 			// Technology\ePresentation\Restore.exe. Start throws if the file cannot be found.
 			MyProcess.StartInfo.FileName = BaseFolder + "\\ePresentation\\Restore.exe";
 			MyProcess.Start();										
+			MyProcess.Close();
 		}
 
 		private void imbXGA_Click(object sender, System.EventArgs e)
@@ -456,6 +458,7 @@ namespace ePresentation
 			Process MyProcess=new Process();
 			MyProcess.StartInfo.FileName = BaseFolder + "\\ePresentation\\XGA.exe";
 			MyProcess.Start();			
+			MyProcess.Close();
 		}
 
 		private void imbNormal_Click(object sender, System.EventArgs e)
@@ -466,6 +469,7 @@ namespace ePresentation
 			Process MyProcess=new Process();
 			MyProcess.StartInfo.FileName = BaseFolder + "\\ePresentation\\SVGA.exe";
 			MyProcess.Start();				
+			MyProcess.Close();
 		}
 		private string GetBaseFolder()
 		{															
@@ -493,10 +497,12 @@ namespace ePresentation
 			try 
 			{
 
-				RegistryKey regKey = topKey.OpenSubKey(KeyName, false);
-				// An absent value yields null rather than an empty string, and a non-string value
-				// throws, so the result becomes an empty string.
-				RtnVal = (string) (regKey.GetValue(ItemName));
+				using (RegistryKey regKey = topKey.OpenSubKey(KeyName, false))
+				{
+					// An absent value yields the default, an empty string; a non-string value
+					// throws, and the result becomes an empty string.
+					RtnVal = (string) (regKey.GetValue(ItemName, ""));
+				}
 
 			} catch (Exception) {
 				RtnVal = "";

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Alririo.Empowering.Windows.Forms;
@@ -55,6 +56,13 @@ namespace ePresentation.Tests {
 			Assert.True(main.Checked);
 			Assert.Equal(ePresentationCommonResources.Main, main.Text);
 			Assert.Throws<Win32Exception>(() => Button(page, "imbXGA").PerformClick());
+		}
+
+		[Fact]
+		public void KeyWithoutBaseFolderFallsBackToBuiltInFolder() {
+			SetValue("AppearanceChange", 0);
+			FieldInfo baseFolder = typeof(ePresentationCTL).GetField("BaseFolder", BindingFlags.NonPublic | BindingFlags.Instance);
+			Assert.Equal(@"C:\Alririo\Empowering Technology", baseFolder.GetValue(ShowPage()));
 		}
 
 		[Fact]
