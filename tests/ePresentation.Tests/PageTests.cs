@@ -94,10 +94,12 @@ namespace ePresentation.Tests {
 			ePresentationCTL page = ShowPage();
 			Button(page, button).PerformClick();
 			Assert.Equal(new[] { mark }, new[] { "picLCDOnly", "picXGA", "picNormal" }.Where(name => page.Controls[name].Visible));
-			for (int i = 0; i < 100 && !File.Exists(log); i++) {
+			string started = "";
+			for (int i = 0; i < 100 && !started.EndsWith("\n"); i++) {
 				Thread.Sleep(100);
+				started = File.Exists(log) ? File.ReadAllText(log) : "";
 			}
-			Assert.Equal("started " + program, File.ReadAllText(log).Trim());
+			Assert.Equal("started " + program, started.Trim());
 		}
 
 		[Fact]
