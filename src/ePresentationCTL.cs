@@ -390,7 +390,7 @@ namespace ePresentation
 			this.Controls.Add(this.lblSelectMode);
 			this.Font = null;
 			this.Name = "ePresentationCTL";
-			this.VisibleChanged += new System.EventHandler(this.eAcousticsCTL_VisibleChanged);
+			this.VisibleChanged += new System.EventHandler(this.ePresentationCTL_VisibleChanged);
 			((System.ComponentModel.ISupportInitialize)(this.picBox_SPLin1)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.picLCDOnly)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.picXGA)).EndInit();
@@ -430,7 +430,7 @@ namespace ePresentation
 			this.Visible = true;
 		}
 
-		private void eAcousticsCTL_VisibleChanged(object sender, System.EventArgs e)
+		private void ePresentationCTL_VisibleChanged(object sender, System.EventArgs e)
 		{
 			// This re-checks the main radio every time the control is shown or hidden.
 			imgRadio_Main.Checked = true;	
