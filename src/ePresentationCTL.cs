@@ -402,7 +402,6 @@ namespace ePresentation
 		#endregion
 		private void ChangeToAspireUI()
 		{
-			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ePresentationCTL));
 			this.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(242)), ((System.Byte)(242)), ((System.Byte)(242)));
 			this.lblSelectMode.ForeColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(0)), ((System.Byte)(0)));
 			this.picBox_SPLin1.Image = eAcoustics.ePresentationCommonResources.Aspire_SPLine;
