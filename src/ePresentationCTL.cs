@@ -119,13 +119,11 @@ namespace ePresentation
 
 		public static bool IsAspire()
 		{        
-			RegistryKey topKey;
-            topKey = Registry.LocalMachine;
             int appChange = 0;  //default is not Aspire
 
             try
             {
-				using (RegistryKey  regKey = topKey.OpenSubKey(@"SOFTWARE\Alririo\Empowering Technology 2.5\Framework", false))
+				using (RegistryKey regKey = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Alririo\Empowering Technology 2.5\Framework", false))
 				{
 					appChange = (int) (regKey.GetValue("AppearanceChange"));
 				}
@@ -472,10 +470,7 @@ namespace ePresentation
 		}
 		private string GetBaseFolder()
 		{															
-			String sBase;
-			sBase = GetRegString (1, "SOFTWARE\\Alririo\\Empowering Technology 2.5\\Framework", "BaseFolder");  
-
-			return sBase;
+			return GetRegString (1, "SOFTWARE\\Alririo\\Empowering Technology 2.5\\Framework", "BaseFolder");
 		}
 
 		/// <summary>
